@@ -25,7 +25,7 @@ namespace 百度网盘批量获取分享工具
         private string descValue;
         private string avatarUrl;
         private string dirCount;
-        private List<FilelistItem> fileList;
+        private List<ListItem> fileList;
         private string sourceUid;
         private string sourceId;
         private string shortUrl;
@@ -239,7 +239,7 @@ namespace 百度网盘批量获取分享工具
         /// The list is not created here, so it is null when the reply has no filelist key. Check it
         /// before enumerating.
         /// </summary>
-        public List<FilelistItem> filelist
+        public List<ListItem> filelist
         {
             get
             {
