@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace 百度网盘批量获取分享工具
 {
@@ -32,14 +31,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string loginstate
         {
-            // NoInlining keeps each accessor as a real call, which does not change the value
-            // stored or returned. Every accessor in this class carries it.
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._loginstate;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._loginstate = value;
@@ -48,12 +43,10 @@ namespace 百度网盘批量获取分享工具
 
         public string username
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._username;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._username = value;
@@ -62,12 +55,10 @@ namespace 百度网盘批量获取分享工具
 
         public string third
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._third;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._third = value;
@@ -83,12 +74,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string flag
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._flag;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._flag = value;
@@ -105,12 +94,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public File_list file_list
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._fileList;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._fileList = value;
@@ -126,12 +113,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string uk
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._uk;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._uk = value;
@@ -143,12 +128,10 @@ namespace 百度网盘批量获取分享工具
 
         public string task_key
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._taskKey;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._taskKey = value;
@@ -160,12 +143,10 @@ namespace 百度网盘批量获取分享工具
 
         public string task_time
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._taskTime;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._taskTime = value;
@@ -180,12 +161,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public Sampling sampling
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._sampling;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._sampling = value;
@@ -200,12 +179,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string bdstoken
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._bdstoken;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._bdstoken = value;
@@ -221,12 +198,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string is_vip
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._isVip;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._isVip = value;
@@ -238,12 +213,10 @@ namespace 百度网盘批量获取分享工具
 
         public string bt_paths
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._btPaths;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._btPaths = value;
@@ -255,12 +228,10 @@ namespace 百度网盘批量获取分享工具
 
         public string applystatus
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._applystatus;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._applystatus = value;
@@ -272,12 +243,10 @@ namespace 百度网盘批量获取分享工具
 
         public string sign1
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._sign1;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._sign1 = value;
@@ -289,12 +258,10 @@ namespace 百度网盘批量获取分享工具
 
         public string sign2
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._sign2;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._sign2 = value;
@@ -306,12 +273,10 @@ namespace 百度网盘批量获取分享工具
 
         public string sign3
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._sign3;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._sign3 = value;
@@ -327,12 +292,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string timestamp
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._timestamp;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._timestamp = value;
@@ -344,12 +307,10 @@ namespace 百度网盘批量获取分享工具
 
         public string timeline_status
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._timelineStatus;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._timelineStatus = value;
@@ -361,12 +322,10 @@ namespace 百度网盘批量获取分享工具
 
         public string face_status
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._faceStatus;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._faceStatus = value;
@@ -382,12 +341,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string srv_ts
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._srvTs;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._srvTs = value;
@@ -399,12 +356,10 @@ namespace 百度网盘批量获取分享工具
 
         public string need_tips
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._needTips;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._needTips = value;
@@ -416,12 +371,10 @@ namespace 百度网盘批量获取分享工具
 
         public string is_year_vip
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._isYearVip;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._isYearVip = value;
@@ -433,12 +386,10 @@ namespace 百度网盘批量获取分享工具
 
         public string show_vip_ad
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._showVipAd;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._showVipAd = value;
@@ -450,12 +401,10 @@ namespace 百度网盘批量获取分享工具
 
         public string vip_end_time
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._vipEndTime;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._vipEndTime = value;
@@ -467,12 +416,10 @@ namespace 百度网盘批量获取分享工具
 
         public string is_evip
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._isEvip;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._isEvip = value;
@@ -484,12 +431,10 @@ namespace 百度网盘批量获取分享工具
 
         public string is_svip
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._isSvip;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._isSvip = value;
@@ -501,12 +446,10 @@ namespace 百度网盘批量获取分享工具
 
         public string is_auto_svip
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._isAutoSvip;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._isAutoSvip = value;
@@ -518,12 +461,10 @@ namespace 百度网盘批量获取分享工具
 
         public string photo
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._photo;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._photo = value;
@@ -535,12 +476,10 @@ namespace 百度网盘批量获取分享工具
 
         public string linkusername
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._linkusername;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._linkusername = value;
@@ -556,12 +495,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string shareid
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._shareid;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._shareid = value;
@@ -577,12 +514,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string sign
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._sign;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._sign = value;
@@ -598,12 +533,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string @public
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._public;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._public = value;
@@ -618,12 +551,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string ctime
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._ctime;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._ctime = value;
@@ -635,12 +566,10 @@ namespace 百度网盘批量获取分享工具
 
         public string description
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._description;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._description = value;
@@ -652,12 +581,10 @@ namespace 百度网盘批量获取分享工具
 
         public string self
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._self;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._self = value;
@@ -669,12 +596,10 @@ namespace 百度网盘批量获取分享工具
 
         public string visitor_avatar
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._visitorAvatar;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._visitorAvatar = value;
@@ -686,12 +611,10 @@ namespace 百度网盘批量获取分享工具
 
         public string novelid
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._novelid;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._novelid = value;
@@ -707,12 +630,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string visitor_uk
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._visitorUk;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._visitorUk = value;
@@ -724,12 +645,10 @@ namespace 百度网盘批量获取分享工具
 
         public string share_page_type
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._sharePageType;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._sharePageType = value;
@@ -741,12 +660,10 @@ namespace 百度网盘批量获取分享工具
 
         public string is_master_vip
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._isMasterVip;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._isMasterVip = value;
@@ -758,12 +675,10 @@ namespace 百度网盘批量获取分享工具
 
         public string is_master_svip
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._isMasterSvip;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._isMasterSvip = value;
@@ -775,12 +690,10 @@ namespace 百度网盘批量获取分享工具
 
         public string errortype
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._errortype;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._errortype = value;
@@ -792,12 +705,10 @@ namespace 百度网盘批量获取分享工具
 
         public string curr_activity_code
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._currActivityCode;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._currActivityCode = value;
@@ -809,12 +720,10 @@ namespace 百度网盘批量获取分享工具
 
         public string activity_end_time
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._activityEndTime;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._activityEndTime = value;
@@ -826,12 +735,10 @@ namespace 百度网盘批量获取分享工具
 
         public string expiredType
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._expiredType;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._expiredType = value;
@@ -843,12 +750,10 @@ namespace 百度网盘批量获取分享工具
 
         public string pansuk
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._pansuk;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._pansuk = value;
@@ -860,12 +765,10 @@ namespace 百度网盘批量获取分享工具
 
         public string sharesuk
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._sharesuk;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._sharesuk = value;
@@ -882,12 +785,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public List<string> urlparam
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._urlparam;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._urlparam = value;
@@ -904,12 +805,10 @@ namespace 百度网盘批量获取分享工具
         /// </summary>
         public string XDUSS
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this._xduss;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this._xduss = value;
@@ -920,7 +819,6 @@ namespace 百度网盘批量获取分享工具
         /// Leaves every member null. Nothing is defaulted, so a freshly built Root and one filled
         /// from a page that lacked every key look the same.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Root()
         {
         }
